@@ -1,0 +1,10 @@
+namespace com.evrivo.lib.parametrages.Commons.Attributes;
+
+/// <summary>
+/// Attribut pour la classe afin d'indiquer que l'on peut en ajouter une
+/// </summary>
+[AttributeUsage(AttributeTargets.Class)]
+public class ParameterAddAttribute : Attribute
+{
+    
+}
