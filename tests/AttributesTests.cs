@@ -40,8 +40,8 @@ public class AttributesTests
             .Select(h => (h.TypeName, h.ForeignKey)).OrderBy(h => h.ForeignKey);
         Assert.Equal(new[]
         {
-            (typeof(Agence).FullName, "SocieteId"),
-            (typeof(Service).FullName, "SocieteParentId"),
+            (typeof(Agence).FullName!, "SocieteId"),
+            (typeof(Service).FullName!, "SocieteParentId"),
         }, hierarchies);
     }
 }
